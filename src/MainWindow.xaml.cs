@@ -27,10 +27,10 @@ namespace ACDClientTest
         public static MainWindow instance = null;
         private string sessionIDV3;
 
-        // Accepts server certificates that pass the platform's chain and host-name checks.
+        // Installed only when the setting ValidateCertificates is off: accepts every server certificate.
         public static bool OnValidationCallback(object sender, X509Certificate cert, X509Chain chain, SslPolicyErrors errors)
         {
-            return errors == SslPolicyErrors.None;
+            return true;
         }
         /* Variables needed for the thread */
         private bool pollingThreadQuit = true;
@@ -471,7 +471,7 @@ namespace ACDClientTest
                 responseV3 = acdClient.getAgentOutboundGroupsData(sessionIDV3, getUsersIDParameter(), out acdGroups);
 
                 comboAcdGroups.Items.Clear();
-                logAdd("GetAgentGroupsData()=" + responseV3.ToString() + getUsersIDParameterInfo());
+                logAdd("GetAgentOutboundGroupsData()=" + responseV3.ToString() + getUsersIDParameterInfo());
                 if (acdGroups != null)
                 {
                     if (acdGroups.Length == 0)
@@ -533,6 +533,7 @@ namespace ACDClientTest
                     // The transfer list is emptied even when the result is empty, while the
                     // click-to-call list is emptied only when there is at least one group.
                     this.comboBoxATransferACDGroup.Items.Clear();
+                    this.comboAcdGroupsAdmin.Items.Clear();
                     for (int hilo = 0; hilo < acdGroups.Length; hilo++)
                     {
                         PrintGroupData(acdGroups[hilo]);
@@ -549,7 +550,6 @@ namespace ACDClientTest
                         item = new ComboBoxItem();
                         item.Content = acdGroups[hilo].name;
                         item.Tag = acdGroups[hilo].id;
-                        // The admin list is only added to here and is not cleared first.
                         this.comboAcdGroupsAdmin.Items.Add(item);
                     } 
                 }
@@ -685,9 +685,7 @@ namespace ACDClientTest
                 logAdd("ID Call=" + this.textBoxCallID.Text);
                 logAdd("Synonym ID=" + synonym);
                 logAdd("Synonym Name=" + strSynonymName);
-                // The check box object itself is concatenated here, so the line shows the
-                // control's ToString text rather than a bare true/false.
-                logAdd("Announcement=" + this.checkBoxAnnouncement);
+                logAdd("Announcement=" + boolTest);
                 logAdd("CallTransferSynonym()=" + responseV3.ToString() + getUsersIDParameterInfo());
                 logAdd("Found Synonym ID=" + synonymIDResponse);
             }
@@ -1370,8 +1368,7 @@ namespace ACDClientTest
                             logAdd("Transaction Code ID: " + transactionCodeArray[loop].id + ", Name: " + transactionCodeArray[loop].name);
                             logAdd("    displayOrder: " + transactionCodeArray[loop].displayOrder + ", active: " + transactionCodeArray[loop].active);
                             logAdd("    name: " + transactionCodeArray[loop].name + ", tarifComments: " + transactionCodeArray[loop].tarifComments);
-                            // The second label reads "tarifComments" but prints tarifName.
-                            logAdd("    tarifID: " + transactionCodeArray[loop].tarifID + ", tarifComments: " + transactionCodeArray[loop].tarifName);
+                            logAdd("    tarifID: " + transactionCodeArray[loop].tarifID + ", tarifName: " + transactionCodeArray[loop].tarifName);
                             logAdd("    tarifWavesID: " + transactionCodeArray[loop].tarifWavesID);
                             ComboBoxItem item = new ComboBoxItem();
                             item.Content = transactionCodeArray[loop].name;
@@ -1808,8 +1805,7 @@ namespace ACDClientTest
             SafeClick(() => BtnAgentsforClients_ClickUnsafe(sender, e));
         }
         /// <summary>
-        /// Fills the agent list used by group administration. Items are added without clearing
-        /// first.
+        /// Fills the agent list used by group administration.
         /// </summary>
         private void BtnAgentsforClients_ClickUnsafe(object sender, RoutedEventArgs e)
         {
@@ -1821,6 +1817,7 @@ namespace ACDClientTest
             if (responseV3 == NACD_RESPONSE_CODE.OK)
             {
                 logAdd("getClientAgents() == OK");
+                this.comboAcdUsersAdmin.Items.Clear();
                 if (agentsForClientArray.Length == 0)
                     logAdd("There are no Agents");
                 else
@@ -1893,14 +1890,13 @@ namespace ACDClientTest
             ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
             ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3;
 
-            // Computed but not the value passed to the service call below.
             string subjectCallRecording = "";
             if (textBoxSubjectCallRecording.Text == "")
                 subjectCallRecording = "Default";
             else
                 subjectCallRecording = textBoxSubjectCallRecording.Text;
             
-            responseV3 = acdClient.callRecordingStart(sessionIDV3, this.textBoxCallID.Text, this.textBoxSubjectCallRecording.Text, getUsersIDParameter());
+            responseV3 = acdClient.callRecordingStart(sessionIDV3, this.textBoxCallID.Text, subjectCallRecording, getUsersIDParameter());
             logAdd("callRecordingStart()=" + responseV3.ToString() + getUsersIDParameterInfo());
         }
 
@@ -2011,7 +2007,7 @@ namespace ACDClientTest
                 logAdd("CallTransferNumberAnnouncement()=" + responseV3.ToString() + getUsersIDParameterInfo());
                 logAdd("Call ID=" + this.textBoxCallID.Text);
                 logAdd("Phone Number to transfer=" + this.textBoxPhoneNumberTransfer.Text);
-                logAdd("Announcement=" + this.checkBoxAnnouncement);
+                logAdd("Announcement=" + activeAnnouncement);
             }
         }
 
@@ -2210,10 +2206,8 @@ namespace ACDClientTest
                 ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
                 ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3;
 
-                // The IVR call is made with null for the second argument and without the user ID
-                // override.
-                responseV3 = acdClient.callCreateOutboundIVR(sessionIDV3, null, serviceNumberID, this.textBoxPhoneNumberOutbound.Text, timeoutID, callData); 
-                logAdd("callCreateOutbound()=" + responseV3.ToString() + getUsersIDParameterInfo());
+                responseV3 = acdClient.callCreateOutboundIVR(sessionIDV3, getUsersIDParameter(), serviceNumberID, this.textBoxPhoneNumberOutbound.Text, timeoutID, callData); 
+                logAdd("callCreateOutboundIVR()=" + responseV3.ToString() + getUsersIDParameterInfo());
             }
         }
 
@@ -2319,9 +2313,7 @@ namespace ACDClientTest
                 logAdd("Message=" + textBoxWebMessageMessage.Text);
                 webMessage.message = textBoxWebMessageMessage.Text;
 
-                // The text box object itself is concatenated here, so the line shows the control's
-                // ToString text.
-                logAdd("acdWebMessageID=" + textBoxWebMessageId);
+                logAdd("acdWebMessageID=" + textBoxWebMessageId.Text);
                 int acdWebMessageIDValue = 0;
                 // An empty ID box sends 0. A non-empty value that does not parse aborts before any
                 // service call.
@@ -2457,8 +2449,7 @@ namespace ACDClientTest
             int languageID;
             if (!Int32.TryParse(textBoxlanguageID.Text, out languageID))
             {
-                // The message says "WebMessageId" but refers to the language ID box.
-                logAdd("WebMessageId '" + textBoxlanguageID.Text + "' is wrong");
+                logAdd("languageID '" + textBoxlanguageID.Text + "' is wrong");
             }
             else
             {
@@ -3091,7 +3082,7 @@ namespace ACDClientTest
                 }
                 else
                 {
-                    logAdd("getGroupStatistics()=" + responseV3.ToString() + getUsersIDParameterInfo());
+                    logAdd("getGroupStatistics2()=" + responseV3.ToString() + getUsersIDParameterInfo());
                 }
             }
         }

@@ -16,12 +16,12 @@ namespace AcdServer
         private const NACD_RESPONSE_CODE ERR_PARAMETER = NACD_RESPONSE_CODE.ERR_PARAMETER;
         private readonly AcdState state;
         /// <summary>How long getNextEvents waits for an event before it answers with none.</summary>
-        public TimeSpan EventHold;
+        private readonly TimeSpan eventHold;
 
         public AcdService(AcdState state, TimeSpan eventHold)
         {
             this.state = state;
-            EventHold = eventHold;
+            this.eventHold = eventHold;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace AcdServer
                 User user = state.users.FirstOrDefault(u => u.uid == request.userUID);
                 if (request.resellerUID != state.reseller || request.clientUID != state.client || user == null || user.password != request.password)
                     return response;
-                var session = new Session { id = Guid.NewGuid().ToString(), user = user, language = user.language, startEvent = state.LastEvent };
+                var session = new Session { id = Guid.NewGuid().ToString(), user = user, startEvent = state.LastEvent };
                 state.sessions.Add(session.id, session);
                 response.@return = OK;
                 response.sessionUUID = session.id;
@@ -208,11 +208,11 @@ namespace AcdServer
         {
             return new setSessionLanguageResponse
             {
-                @return = Act(request.sessionUUID, request.usersID, (s, u) =>
+                @return = Act(request.sessionUUID, request.usersID, u =>
                 {
                     if (!state.languages.Any(l => l.id == request.languageID))
                         return ERR_PARAMETER;
-                    s.language = u.language = request.languageID;
+                    u.language = request.languageID;
                     return OK;
                 }),
             };
@@ -848,13 +848,15 @@ namespace AcdServer
 
         /// <summary>
         /// Hands the session's user the events queued after the place that stateData names (after
-        /// login when it is empty). With none queued it waits up to EventHold, then answers OK
+        /// login when it is empty). With none queued it waits up to the hold, then answers OK
         /// with none.
         /// </summary>
         public getNextEventsResponse getNextEvents(getNextEvents request)
         {
-            var response = new getNextEventsResponse { @return = NACD_RESPONSE_CODE.ERR_SESSION, stateData = request.stateData };
-            DateTime deadline = DateTime.Now + EventHold;
+            // The event thread logs the events of an ERR_SESSION answer too before it stops, so
+            // every answer carries an array.
+            var response = new getNextEventsResponse { @return = NACD_RESPONSE_CODE.ERR_SESSION, stateData = request.stateData, eventData = new AcdEvent[0] };
+            DateTime deadline = DateTime.Now + eventHold;
             lock (state)
             {
                 Session session;

@@ -13,7 +13,7 @@ namespace AcdServer
     [XmlRoot("acd")]
     public class AcdState
     {
-        public const int StatusLoggedOff = 1, StatusCallAndMedia = 2, StatusPostCall = 5;
+        public const int StatusCallAndMedia = 2, StatusPostCall = 5;
         public const int PostCallInterval = 30, MaxPostCallInterval = 300, MediaTypeSms = 3;
 
         [XmlAttribute] public string reseller, resellerName, client, clientName;
@@ -179,7 +179,6 @@ namespace AcdServer
         public void EndCall(Call call, int result)
         {
             call.ended = DateTime.Now;
-            call.result = result;
             call.transferTo = null;
             history.Add(call);
             User agent = call.agent != null ? FindUser(call.agent.Value) : null;
@@ -305,7 +304,6 @@ namespace AcdServer
     {
         public string id;
         public User user;
-        public int language;
         /// <summary>The last event queued before login; a poll with no state starts after it.</summary>
         public int startEvent;
     }
@@ -314,7 +312,7 @@ namespace AcdServer
     {
         public string id, callerNumber, destination, serviceNumber, userData, transferTo;
         public int? agent;
-        public int group, result;
+        public int group;
         public bool outbound, held, recording, junk, external;
         public DateTime start;
         public DateTime? connected, ended;

@@ -86,7 +86,7 @@ namespace AcdServer
             bool toGroups = m.acdGroupIDs != null && m.acdGroupIDs.Length > 0;
             return (!toAgents && !toGroups)
                 || (toAgents && m.acdAgentIDs.Contains(u.account.userId))
-                || (toGroups && m.acdGroupIDs.Any(id => FindGroup(id) != null && FindGroup(id).Member(u.account.userId) != null));
+                || (toGroups && m.acdGroupIDs.Select(FindGroup).Any(g => g != null && g.Member(u.account.userId) != null));
         }
 
         public AgentStatus AgentStatus(User u)

@@ -56,6 +56,7 @@ namespace AcdServer
         /// <summary>Only a call that is still going is known to the call operations.</summary>
         public Call FindCall(string callId) { return calls.FirstOrDefault(c => c.id == callId && c.ended == null); }
         public bool IsLoggedIn(User u) { return FindStatus(u.status).loggedIn; }
+        public bool IsOnCall(User u) { return calls.Any(c => c.ended == null && c.agent == u.account.userId); }
 
         public AcdGroup GroupData(Group g, User u)
         {
@@ -93,7 +94,7 @@ namespace AcdServer
         {
             var messages = webMessages.Where(m => Addressed(m, u)).ToList();
             var media = mediaEvents.Where(e => e.agent == u.account.userId).Select(e => e.data).ToList();
-            bool onCall = calls.Any(c => c.ended == null && c.agent == u.account.userId);
+            bool onCall = IsOnCall(u);
             return new AgentStatus
             {
                 acdAgentStatusID = u.status, dtAcdAgentStatus = u.dtStatus, acdTelephoneNumber = u.phone,
@@ -129,7 +130,7 @@ namespace AcdServer
                 Queue(x.user, AcdEventType.AGENT_COUNT_CHANGED, new AcdEventInformation { agentCountChangedData = info });
         }
 
-        public int SaveWebMessage(WebMessage message)
+        public void SaveWebMessage(WebMessage message)
         {
             if (message.id == 0)
                 message.id = ++lastWebMessage;
@@ -143,7 +144,6 @@ namespace AcdServer
                 {
                     webMessageData = new WebMessageData { userID = u.account.userId, id = message.id },
                 });
-            return message.id;
         }
 
         public void UpdateMediaEvent(MediaItem item, User by, MediaEventStatus status, string comment)
@@ -246,7 +246,7 @@ namespace AcdServer
                 missedCalls = today.Count(c => c.connected == null && c.ended != null),
                 queuedCalls = today.Count(c => c.connected == null && c.ended == null),
                 availability = 100f * users.Count(u => FindStatus(u.status).calls) / users.Count,
-                inService = loggedIn.Count == 0 ? 0 : 100f * loggedIn.Count(u => calls.Any(c => c.ended == null && c.agent == u.account.userId)) / loggedIn.Count,
+                inService = loggedIn.Count == 0 ? 0 : 100f * loggedIn.Count(IsOnCall) / loggedIn.Count,
                 maxWaitingTime = waits.Count == 0 ? 0 : (int)waits.Max(),
             };
         }

@@ -2302,11 +2302,13 @@ namespace ACDClientTest
                 if (textBoxWebMessageFrom.Text.Length > 0)
                 {
                     webMessage.dtFrom = Convert.ToDateTime(textBoxWebMessageFrom.Text);
+                    webMessage.dtFromSpecified = true;
                 }
                 logAdd("To=" + textBoxWebMessageTo.Text);
                 if (textBoxWebMessageTo.Text.Length > 0)
                 {
                     webMessage.dtTo = Convert.ToDateTime(textBoxWebMessageTo.Text);
+                    webMessage.dtToSpecified = true;
                 }
                 logAdd("Subject=" + textBoxWebMessageSubject.Text);
                 webMessage.subject = textBoxWebMessageSubject.Text;

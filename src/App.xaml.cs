@@ -62,7 +62,16 @@ namespace ACDClientTest
                 new NetNamedPipeBinding(),
                 "SoapTestService");
 
-            host.Open();
+            try
+            {
+                host.Open();
+            }
+            catch
+            {
+                // A host that failed to open is aborted before the caller tries the next slot.
+                host.Abort();
+                throw;
+            }
             return host;
         }
 

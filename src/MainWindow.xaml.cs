@@ -268,9 +268,9 @@ namespace ACDClientTest
                         logAdd("   name = " + arrayIdiomas[hilo].name);
                     }
                 }
-                // Login counts as succeeded whenever the service hands back a non-null session ID,
+                // Login counts as succeeded whenever the service hands back a non-empty session ID,
                 // whatever the response code.
-                if (sessionIDV3 != null)
+                if (!string.IsNullOrEmpty(sessionIDV3))
                 {
                     //Login Succeeded
                     logAdd("Session ID = " + sessionIDV3);
@@ -1142,7 +1142,9 @@ namespace ACDClientTest
                     // the outer loop goes round again.
                     ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
 
-                    while (contLoop)
+                    // The quit flag is checked before every poll, so logout or close ends the
+                    // thread once the current poll returns.
+                    while (contLoop && !pollingThreadQuit)
                     {
                         // Records the start time so the next step can tell how long the long-poll
                         // call took to return.
@@ -1150,7 +1152,7 @@ namespace ACDClientTest
                         ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3;
                         ACDClientTest.ACDWebServiceV3.AcdEvent[] eventData;
 
-                        responseV3 = acdClient.getNextEvents(sessionIDV3, ref stateData, out eventData);
+                        responseV3 = acdClient.getNextEvents(sessionID, ref stateData, out eventData);
 
                         // Wall-clock duration of the call in milliseconds, for example 4999.0 when
                         // the server answers just under five seconds.
@@ -1173,7 +1175,7 @@ namespace ACDClientTest
                                 eventLogAdd(":"); 
                                 continue;
                             }
-                            eventLogAdd("getNextEvents(" + sessionIDV3 + ")=" + responseV3.ToString() + getUsersIDParameterInfo());
+                            eventLogAdd("getNextEvents(" + sessionID + ")=" + responseV3.ToString() + getUsersIDParameterInfo());
                             eventLogItem("stateData=" + stateData);
                             logEventData(eventData);
                             // After a non-empty answer the thread waits one second before the next

@@ -261,11 +261,11 @@ namespace ACDClientTest
                     logAdd("There is no supported languages");
                 else
                 {
-                    for (int hilo = 0; hilo < arrayIdiomas.Length; hilo++)
+                    for (int loop = 0; loop < arrayIdiomas.Length; loop++)
                     {
-                        logAdd("[" + arrayIdiomas[hilo].id.ToString() + "] isoCode = " + arrayIdiomas[hilo].isoCode
-                                     + ", shortISOCode = " + arrayIdiomas[hilo].shortISOCode);
-                        logAdd("   name = " + arrayIdiomas[hilo].name);
+                        logAdd("[" + arrayIdiomas[loop].id.ToString() + "] isoCode = " + arrayIdiomas[loop].isoCode
+                                     + ", shortISOCode = " + arrayIdiomas[loop].shortISOCode);
+                        logAdd("   name = " + arrayIdiomas[loop].name);
                     }
                 }
                 // Login counts as succeeded whenever the service hands back a non-empty session ID,
@@ -437,12 +437,12 @@ namespace ACDClientTest
                         this.comboAcdGroups.Items.Clear();
                     // Each item keeps the group name as Content and the group ID as an int in Tag.
                     // Later handlers unbox the Tag with (int).
-                    for (int hilo = 0; hilo < acdGroups.Length; hilo++)
+                    for (int loop = 0; loop < acdGroups.Length; loop++)
                     {
-                        PrintGroupData(acdGroups[hilo]);
+                        PrintGroupData(acdGroups[loop]);
                         ComboBoxItem item = new ComboBoxItem();
-                        item.Content = acdGroups[hilo].name;
-                        item.Tag = acdGroups[hilo].id;
+                        item.Content = acdGroups[loop].name;
+                        item.Tag = acdGroups[loop].id;
                         this.comboAcdGroups.Items.Add(item);
                     }
                 }
@@ -451,9 +451,9 @@ namespace ACDClientTest
 
         private void BtnGetAgentOutboundGroupsData_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnGetAgentOutboundGroupsData_ClickUsafe(sender, e));
+            SafeClick(() => BtnGetAgentOutboundGroupsData_ClickUnsafe(sender, e));
         }
-        private void BtnGetAgentOutboundGroupsData_ClickUsafe(object sender, RoutedEventArgs e)
+        private void BtnGetAgentOutboundGroupsData_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
             if (sessionIDV3 == "")
@@ -478,12 +478,12 @@ namespace ACDClientTest
                         logAdd("There is no ACD Group for this Agent");
                     else
                         this.comboAcdGroups.Items.Clear();
-                    for (int hilo = 0; hilo < acdGroups.Length; hilo++)
+                    for (int loop = 0; loop < acdGroups.Length; loop++)
                     {
-                        PrintGroupData(acdGroups[hilo]);
+                        PrintGroupData(acdGroups[loop]);
                         ComboBoxItem item = new ComboBoxItem();
-                        item.Content = acdGroups[hilo].name;
-                        item.Tag = acdGroups[hilo].id;
+                        item.Content = acdGroups[loop].name;
+                        item.Tag = acdGroups[loop].id;
                         this.comboAcdGroups.Items.Add(item); 
                     }
                 }
@@ -502,13 +502,13 @@ namespace ACDClientTest
         }
         private void BtnGetAllGroupsData_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnGetAllGroupsData_ClickUsafe(sender, e));
+            SafeClick(() => BtnGetAllGroupsData_ClickUnsafe(sender, e));
         }
         /// <summary>
         /// Fills the ACD group lists used for transfer, click-to-call and group administration from
         /// the client-wide group list.
         /// </summary>
-        private void BtnGetAllGroupsData_ClickUsafe(object sender, RoutedEventArgs e)
+        private void BtnGetAllGroupsData_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
             if (sessionIDV3 == "")
@@ -534,22 +534,22 @@ namespace ACDClientTest
                     // click-to-call list is emptied only when there is at least one group.
                     this.comboBoxATransferACDGroup.Items.Clear();
                     this.comboAcdGroupsAdmin.Items.Clear();
-                    for (int hilo = 0; hilo < acdGroups.Length; hilo++)
+                    for (int loop = 0; loop < acdGroups.Length; loop++)
                     {
-                        PrintGroupData(acdGroups[hilo]);
+                        PrintGroupData(acdGroups[loop]);
                         ComboBoxItem item = new ComboBoxItem();
-                        item.Content = acdGroups[hilo].name;
-                        item.Tag = acdGroups[hilo].id;
+                        item.Content = acdGroups[loop].name;
+                        item.Tag = acdGroups[loop].id;
                         this.comboBoxATransferACDGroup.Items.Add(item);
 
                         item = new ComboBoxItem();
-                        item.Content = acdGroups[hilo].name;
-                        item.Tag = acdGroups[hilo].id;
+                        item.Content = acdGroups[loop].name;
+                        item.Tag = acdGroups[loop].id;
                         this.comboBoxClickToCallACDGroup.Items.Add(item);
 
                         item = new ComboBoxItem();
-                        item.Content = acdGroups[hilo].name;
-                        item.Tag = acdGroups[hilo].id;
+                        item.Content = acdGroups[loop].name;
+                        item.Tag = acdGroups[loop].id;
                         this.comboAcdGroupsAdmin.Items.Add(item);
                     } 
                 }
@@ -679,13 +679,13 @@ namespace ACDClientTest
                 ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3;
 
                 // Announcement flag sent with the transfer.
-                Boolean boolTest = (checkBoxAnnouncement.IsChecked == true);
+                Boolean activeAnnouncement = (checkBoxAnnouncement.IsChecked == true);
 
-                responseV3 = acdClient.callTransferSynonym(sessionIDV3, this.textBoxCallID.Text, synonym, strSynonymName, boolTest, getUsersIDParameter(), out synonymIDResponse);
+                responseV3 = acdClient.callTransferSynonym(sessionIDV3, this.textBoxCallID.Text, synonym, strSynonymName, activeAnnouncement, getUsersIDParameter(), out synonymIDResponse);
                 logAdd("ID Call=" + this.textBoxCallID.Text);
                 logAdd("Synonym ID=" + synonym);
                 logAdd("Synonym Name=" + strSynonymName);
-                logAdd("Announcement=" + boolTest);
+                logAdd("Announcement=" + activeAnnouncement);
                 logAdd("CallTransferSynonym()=" + responseV3.ToString() + getUsersIDParameterInfo());
                 logAdd("Found Synonym ID=" + synonymIDResponse);
             }
@@ -1383,9 +1383,9 @@ namespace ACDClientTest
 
         private void BtnSetTransactionCode_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnSetTransactionCode_ClickUnlock(sender, e));
+            SafeClick(() => BtnSetTransactionCode_ClickUnsafe(sender, e));
         }
-        private void BtnSetTransactionCode_ClickUnlock(object sender, RoutedEventArgs e)
+        private void BtnSetTransactionCode_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
             if (sessionIDV3 == "")
@@ -1773,13 +1773,13 @@ namespace ACDClientTest
 
         private void BtnCallTransferAgent_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnCallTransferAgent_ClickUsafe(sender, e));
+            SafeClick(() => BtnCallTransferAgent_ClickUnsafe(sender, e));
         }
         /// <summary>
         /// No login or selection check here. An empty agent selection fails on the cast and is
         /// reported by SafeClick.
         /// </summary>
-        private void BtnCallTransferAgent_ClickUsafe(object sender, RoutedEventArgs e)
+        private void BtnCallTransferAgent_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             ComboBoxItem selectedUsers = (ComboBoxItem)this.comboBoxCallTransferAgent.SelectedItem;
             int usersID = (int)selectedUsers.Tag;
@@ -2215,9 +2215,9 @@ namespace ACDClientTest
 
         private void BtnGetServiceNumbersForAgent_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnGetServiceNumbersForAgent_Click_ClickUnsafe(sender, e));
+            SafeClick(() => BtnGetServiceNumbersForAgent_ClickUnsafe(sender, e));
         }
-        private void BtnGetServiceNumbersForAgent_Click_ClickUnsafe(object sender, RoutedEventArgs e)
+        private void BtnGetServiceNumbersForAgent_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
             ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
@@ -2241,9 +2241,9 @@ namespace ACDClientTest
 
         private void BtnSendSMS_Click(object sender, RoutedEventArgs e)
         {
-            SafeClick(() => BtnSendSMS_Click_ClickUnsafe(sender, e));
+            SafeClick(() => BtnSendSMS_ClickUnsafe(sender, e));
         }
-        private void BtnSendSMS_Click_ClickUnsafe(object sender, RoutedEventArgs e)
+        private void BtnSendSMS_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
             int serviceNumberID;

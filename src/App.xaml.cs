@@ -87,12 +87,10 @@ namespace ACDClientTest
                 try
                 {
                     proxies.Add(TryGetProxy(i.ToString()));
-                    continue;
                 }
                 catch (Exception e)
                 {
                     Debug.WriteLine(e.Message);
-                    continue;
                 }
             }
             return proxies;

@@ -632,8 +632,6 @@ namespace ACDClientTest
         private void BtnCallTransferNumber_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
-            // Computed but not consulted by the checks below.
-            Boolean isNum = Regex.IsMatch(textBoxPhoneNumberTransfer.Text, @"^[0-9]+$");
             if (sessionIDV3 == "")
             {
                 logAdd("Not logged in");
@@ -643,7 +641,6 @@ namespace ACDClientTest
                 ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
                 ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3;
 
-                Boolean activeAnnouncement = this.checkBoxAnnouncement.IsChecked == true;
                 responseV3 = acdClient.callTransferNumber(sessionIDV3, this.textBoxCallID.Text, this.textBoxPhoneNumberTransfer.Text, getUsersIDParameter());
                 logClear();
                 logAdd("Call ID=" + this.textBoxCallID.Text);
@@ -713,7 +710,7 @@ namespace ACDClientTest
                 ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client acdClient = new ACDClientTest.ACDWebServiceV3.AcdAgentClientServiceV3Client();
                 ACDClientTest.ACDWebServiceV3.NACD_RESPONSE_CODE responseV3 = acdClient.callTransferAcdGroup(sessionIDV3, this.textBoxCallID.Text, acdGroupsID, getUsersIDParameter());
                 logAdd("ID Call=" + this.textBoxCallID.Text);
-                logAdd("Acd Groups Name=" + (string)selectedACDGroups.Content);
+                logAdd("Acd Groups Name=" + selectedACDGroups.Content);
                 logAdd("Acd Groups ID=" + acdGroupsID.ToString());
                 logAdd("CallTransferAcdGroup()=" + responseV3.ToString() + getUsersIDParameterInfo());
             }
@@ -1994,7 +1991,6 @@ namespace ACDClientTest
         private void BtnCallTransferNumberAnnouncement_ClickUnsafe(object sender, RoutedEventArgs e)
         {
             logClear();
-            Boolean isNum = Regex.IsMatch(textBoxPhoneNumberTransfer.Text, @"^[0-9]+$");
             if (sessionIDV3 == "")
             {
                 logAdd("Not logged in");
@@ -2023,7 +2019,6 @@ namespace ACDClientTest
         {
 
             logClear();
-            Boolean isNum = Regex.IsMatch(textBoxPhoneNumberTransfer.Text, @"^[0-9]+$");
 
             if (sessionIDV3 == "")
             {
@@ -2749,7 +2744,7 @@ namespace ACDClientTest
             // returns at once and the move waits until the UI is idle.
             Thread t = new Thread(delegate()
             {
-                this.Dispatcher.Invoke((System.Windows.Threading.DispatcherPriority)DispatcherPriority.SystemIdle,
+                this.Dispatcher.Invoke(DispatcherPriority.SystemIdle,
                                                     (Action)(() =>
                                                     {
                                                         double h = SystemParameters.WorkArea.Height / count;
@@ -2804,7 +2799,7 @@ namespace ACDClientTest
         {
             Thread t = new Thread(() =>
             {
-                this.Dispatcher.Invoke((System.Windows.Threading.DispatcherPriority)DispatcherPriority.SystemIdle,
+                this.Dispatcher.Invoke(DispatcherPriority.SystemIdle,
                                                     (Action)(() =>
                                                     {
                                                         this.BtnLogout_Click(null, null);
